@@ -1,0 +1,9 @@
+namespace Raschet
+{
+    /// <summary>
+    /// Этап 3 двигатели постоянного тока
+    /// </summary>
+    public class DMP: Raschet
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Raschet
+{
+    public partial class Fzn: Raschet
+    {
+    }
+}
