@@ -3,16 +3,6 @@
 namespace DataLibrary {
     
     
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetNew")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetNew : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -36,12 +26,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.an += value;
+                    this.PrmRowChangingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.an -= value;
+                    this.PrmRowChangingEvent -= value;
                 }
             }
 
@@ -52,12 +42,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ao += value;
+                    this.PrmRowChangedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ao -= value;
+                    this.PrmRowChangedEvent -= value;
                 }
             }
 
@@ -68,12 +58,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ap += value;
+                    this.PrmRowDeletingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ap -= value;
+                    this.PrmRowDeletingEvent -= value;
                 }
             }
 
@@ -84,12 +74,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aq += value;
+                    this.PrmRowDeletedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aq -= value;
+                    this.PrmRowDeletedEvent -= value;
                 }
             }
 
@@ -230,32 +220,32 @@ namespace DataLibrary {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
+                if ((this.PrmRowChangedEvent != null)) {
+                    this.PrmRowChangedEvent(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.an != null)) {
-                    this.an(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
+                if ((this.PrmRowChangingEvent != null)) {
+                    this.PrmRowChangingEvent(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.aq != null)) {
-                    this.aq(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
+                if ((this.PrmRowDeletedEvent != null)) {
+                    this.PrmRowDeletedEvent(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ap != null)) {
-                    this.ap(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
+                if ((this.PrmRowDeletingEvent != null)) {
+                    this.PrmRowDeletingEvent(this, new PrmRowChangeEvent(((PrmRow)(e.Row)), e.Action));
                 }
             }
 
@@ -820,6 +810,322 @@ namespace DataLibrary {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn p1_50Column {
+                get {
+                    return this.columnp1_50;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn βColumn {
+                get {
+                    return this.columnβ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn kдаColumn {
+                get {
+                    return this.columnkда;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn kдzColumn {
+                get {
+                    return this.columnkдz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn K01Column {
+                get {
+                    return this.columnK01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn K02Column {
+                get {
+                    return this.columnK02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn β01Column {
+                get {
+                    return this.columnβ01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn β02Column {
+                get {
+                    return this.columnβ02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn γ1Column {
+                get {
+                    return this.columnγ1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn γ2Column {
+                get {
+                    return this.columnγ2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KтрColumn {
+                get {
+                    return this.columnKтр;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ρщColumn {
+                get {
+                    return this.columnρщ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Jщ_Column {
+                get {
+                    return this.columnJщ_;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DклColumn {
+                get {
+                    return this.columnDкл;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn lщColumn {
+                get {
+                    return this.columnlщ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn bщColumn {
+                get {
+                    return this.columnbщ;
+                }
+            }
+            
+            public event PtrRowChangeEventHandler PtrRowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.aw += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.aw -= value;
+                }
+            }
+            
+            public event PtrRowChangeEventHandler PtrRowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ax += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ax -= value;
+                }
+            }
+            
+            public event PtrRowChangeEventHandler PtrRowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ay += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ay -= value;
+                }
+            }
+            
+            public event PtrRowChangeEventHandler PtrRowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.az += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.az -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PtrDataTable cln = ((PtrDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PtrDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnp1_50 = base.Columns["p1_50"];
+                this.columnβ = base.Columns["β"];
+                this.columnkда = base.Columns["kда"];
+                this.columnkдz = base.Columns["kдz"];
+                this.columnK01 = base.Columns["K01"];
+                this.columnK02 = base.Columns["K02"];
+                this.columnβ01 = base.Columns["β01"];
+                this.columnβ02 = base.Columns["β02"];
+                this.columnγ1 = base.Columns["γ1"];
+                this.columnγ2 = base.Columns["γ2"];
+                this.columnKтр = base.Columns["Kтр"];
+                this.columnρщ = base.Columns["ρщ"];
+                this.columnJщ_ = base.Columns["Jщ_"];
+                this.columnDкл = base.Columns["Dкл"];
+                this.columnlщ = base.Columns["lщ"];
+                this.columnbщ = base.Columns["bщ"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnp1_50 = new global::System.Data.DataColumn("p1_50", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnp1_50);
+                this.columnβ = new global::System.Data.DataColumn("β", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnβ);
+                this.columnkда = new global::System.Data.DataColumn("kда", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkда);
+                this.columnkдz = new global::System.Data.DataColumn("kдz", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkдz);
+                this.columnK01 = new global::System.Data.DataColumn("K01", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnK01);
+                this.columnK02 = new global::System.Data.DataColumn("K02", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnK02);
+                this.columnβ01 = new global::System.Data.DataColumn("β01", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnβ01);
+                this.columnβ02 = new global::System.Data.DataColumn("β02", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnβ02);
+                this.columnγ1 = new global::System.Data.DataColumn("γ1", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnγ1);
+                this.columnγ2 = new global::System.Data.DataColumn("γ2", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnγ2);
+                this.columnKтр = new global::System.Data.DataColumn("Kтр", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKтр);
+                this.columnρщ = new global::System.Data.DataColumn("ρщ", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnρщ);
+                this.columnJщ_ = new global::System.Data.DataColumn("Jщ_", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJщ_);
+                this.columnDкл = new global::System.Data.DataColumn("Dкл", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDкл);
+                this.columnlщ = new global::System.Data.DataColumn("lщ", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnlщ);
+                this.columnbщ = new global::System.Data.DataColumn("bщ", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbщ);
+                this.columnp1_50.AllowDBNull = false;
+                this.columnp1_50.DefaultValue = ((double)(0));
+                this.columnβ.AllowDBNull = false;
+                this.columnβ.DefaultValue = ((double)(0));
+                this.columnkда.AllowDBNull = false;
+                this.columnkда.DefaultValue = ((double)(0));
+                this.columnkдz.AllowDBNull = false;
+                this.columnkдz.DefaultValue = ((double)(0));
+                this.columnK01.AllowDBNull = false;
+                this.columnK01.DefaultValue = ((double)(0));
+                this.columnK02.AllowDBNull = false;
+                this.columnK02.DefaultValue = ((double)(0));
+                this.columnβ01.AllowDBNull = false;
+                this.columnβ01.DefaultValue = ((double)(0));
+                this.columnβ02.AllowDBNull = false;
+                this.columnβ02.DefaultValue = ((double)(0));
+                this.columnγ1.AllowDBNull = false;
+                this.columnγ1.DefaultValue = ((double)(0));
+                this.columnγ2.AllowDBNull = false;
+                this.columnγ2.DefaultValue = ((double)(0));
+                this.columnKтр.AllowDBNull = false;
+                this.columnKтр.DefaultValue = ((double)(0));
+                this.columnρщ.AllowDBNull = false;
+                this.columnρщ.DefaultValue = ((double)(0));
+                this.columnJщ_.AllowDBNull = false;
+                this.columnJщ_.DefaultValue = ((double)(0));
+                this.columnDкл.AllowDBNull = false;
+                this.columnDкл.DefaultValue = ((double)(0));
+                this.columnlщ.AllowDBNull = false;
+                this.columnlщ.DefaultValue = ((double)(0));
+                this.columnbщ.AllowDBNull = false;
+                this.columnbщ.DefaultValue = ((double)(0));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PtrRow NewPtrRow() {
+                return ((PtrRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PtrRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PtrRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.aw != null)) {
+                    this.aw(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ax != null)) {
+                    this.ax(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ay != null)) {
+                    this.ay(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.az != null)) {
+                    this.az(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                }
             }
         }
     }

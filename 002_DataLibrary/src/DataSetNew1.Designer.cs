@@ -13,6 +13,96 @@ namespace DataLibrary {
         ///</summary>
         public partial class PuskXDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnρcΘ;
+
+            private PuskXRowChangeEventHandler ch;
+
+            private PuskXRowChangeEventHandler ci;
+
+            private PuskXRowChangeEventHandler cj;
+
+            private PuskXRowChangeEventHandler ck;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PuskXDataTable() {
+                this.TableName = "PuskX";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ρcΘColumn {
+                get {
+                    return this.columnρcΘ;
+                }
+            }
+            
+            public event PuskXRowChangeEventHandler PuskXRowChanging {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ch += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ch -= value;
+                }
+            }
+            
+            public event PuskXRowChangeEventHandler PuskXRowChanged {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ci += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ci -= value;
+                }
+            }
+            
+            public event PuskXRowChangeEventHandler PuskXRowDeleting {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.cj += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.cj -= value;
+                }
+            }
+            
+            public event PuskXRowChangeEventHandler PuskXRowDeleted {
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ck += value;
+                }
+                [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ck -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                PuskXDataTable cln = ((PuskXDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new PuskXDataTable();

@@ -47,15 +47,15 @@ namespace ReflectionLibrary
         /// <summary>
         /// Список исключений
         /// </summary>
-        string[] exclusions = { Raschet.Raschet.Защиты.Подшипник.ToString(), Raschet.Raschet.Защиты.Обмотка.ToString(),
-                                Raschet.Raschet.Роторы.АсинхронныйВТ.ToString(),  Raschet.Raschet.Роторы.АсинхронныйФазный.ToString(),
-                                Raschet.St2.ВидыОбмотки.Клетка.ToString(),        Raschet.St2.ВидыОбмотки.Якорь.ToString(),
-                                Raschet.St3.ТипыПаза.Круглый.ToString(),          Raschet.St3.ТипыПаза.Трапецеидальный.ToString(),
-                                Raschet.KZ.ТипыПаза.Круглый.ToString(),           Raschet.KZ.ТипыПаза.Трапецеидальный.ToString(),
-                                Raschet.Fzn.ФормыПаза.Трапецеидальный.ToString(), Raschet.Fzn.ФормыПаза.Круглый.ToString(),
-                                Raschet.Mgn.МаркиСтали.Э42.ToString(),            Raschet.Mgn.МаркиСтали.Э41.ToString(), Raschet.Mgn.МаркиСтали.Э320.ToString(),
+        string[] exclusions = { Raschet.Raschet.Защиты.IP44.ToString(), Raschet.Raschet.Защиты.IP23.ToString(),
+                                Raschet.Raschet.Роторы.Короткозамкнутый.ToString(),  Raschet.Raschet.Роторы.Фазный.ToString(),
+                                Raschet.St2.ВидыОбмотки.Однослойная.ToString(),        Raschet.St2.ВидыОбмотки.Двухслойная.ToString(),
+                                Raschet.St3.ТипыПаза.Грушевидный.ToString(),          Raschet.St3.ТипыПаза.Трапецеидальный.ToString(),
+                                Raschet.KZ.ТипыПаза.Закрытый.ToString(),           Raschet.KZ.ТипыПаза.Полузакрытый.ToString(),
+                                Raschet.Fzn.ФормыПаза.Овальный.ToString(), Raschet.Fzn.ФормыПаза.Прямоугольный.ToString(),
+                                Raschet.Mgn.МаркиСтали._2013.ToString(),            Raschet.Mgn.МаркиСтали._2212.ToString(), Raschet.Mgn.МаркиСтали._1312.ToString(),
                                 Raschet.Prm.КлассыНагревостойкости.F.ToString(),  Raschet.Prm.КлассыНагревостойкости.B.ToString(),
-                                Raschet.Tepl.ВидыИзоляцииЖелеза.Д.ToString(),     Raschet.Tepl.ВидыИзоляцииЖелеза.М.ToString()};
+                                Raschet.Tepl.ВидыИзоляцииЖелеза.Оксидирование.ToString(),     Raschet.Tepl.ВидыИзоляцииЖелеза.Лакирование.ToString()};
 
         /// <summary>
         /// Метод вызова функции из библиотеки

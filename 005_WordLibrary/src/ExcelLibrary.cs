@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using ReflectionLibrary;
 using Raschet;
+using OperatingCharacteristics = Raschet.RabX2;
 
 
 
@@ -148,7 +149,7 @@ namespace WordLibrary
             r = new Regex(@"(<td[^>]*>)x2ksinas_(</td>)");
             m = r.Match(s2);
             for (PuskX2.cnt = 0; PuskX2.cnt < PuskX2.sarray.Length; PuskX2.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(PuskX2.x1нас(PuskX2.cnt)) + m.Groups[2].ToString();
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(PuskX2.x2ξнас_(PuskX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
