@@ -201,8 +201,9 @@ namespace AM2008
 
                 // The rotor type chosen in earlier stages picks the calculation branch here and in
                 // the later stages.
-                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.КЗ)
+                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.Короткозамкнутый)
                 {
+                    Raschet.KZ.prepare();
                     Raschet.KZ.step1();
                     Raschet.KZ.step2();
                     Raschet.KZ.step3();
@@ -234,7 +235,7 @@ namespace AM2008
             {
                 Program._MainForm.EtapButton6.Enabled = true;
 
-                if(Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.КЗ)
+                if(Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.Короткозамкнутый)
                 {
                     Raschet.Mgn.prepare();
                     Raschet.Mgn.step1();
@@ -254,7 +255,7 @@ namespace AM2008
             {
                 Program._MainForm.EtapButton7.Enabled = true;
 
-                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.КЗ)
+                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.Короткозамкнутый)
                 {
                     Raschet.Prm.step1();
                 }
@@ -283,7 +284,7 @@ namespace AM2008
             {
 
                 // For a wound rotor, stage 9 is skipped and stage 10 is unlocked directly.
-                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.КЗ)
+                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.Короткозамкнутый)
                 {
                     Program._MainForm.EtapButton9.Enabled = true;
                 }
@@ -310,7 +311,8 @@ namespace AM2008
 
                 Report.generateReport9();
             }
-            else
+            // A wound rotor has no stage 9 and goes on to stage 10.
+            else if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.Короткозамкнутый)
                 return;
 
             /*
@@ -319,13 +321,14 @@ namespace AM2008
             if (Convert.ToBoolean(DataClass.dataSet.Tables["Raschet"].Rows[0]["Step10"]))
             {
                 // Only a squirrel-cage rotor unlocks stage 11.
-                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.КЗ)
+                if (Raschet.Raschet.Ротор == Raschet.Raschet.Роторы.Короткозамкнутый)
                 {
                     Raschet.Vent.step1();
                     Program._MainForm.EtapButton11.Enabled = true;
                 }
                 else
                 {
+                    Raschet.VentFzn.prepare();
                     Raschet.VentFzn.step1();
                     Program._MainForm.EtapButton11.Enabled = false;
                 }
