@@ -69,6 +69,8 @@ namespace Raschet
             // While this flag is set, s(cnt) steps through slip as (cnt - 1) * 0.001 instead of
             // reading sarray.
             РасчетНоминальногоСкольжения = true;
+            // sn of an earlier design must not survive into this one.
+            sn = 0;
             cnt = 1;
             // The first pass uses s = 0, so the r2_/s terms divide by zero in double arithmetic
             // and give infinity rather than an exception.

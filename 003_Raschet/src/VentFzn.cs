@@ -275,8 +275,7 @@ namespace Raschet
 
         public static double _mт_()
         {
-            // Reads Prm.КлассНагревостойкости, not the PrmFzn field set in step1.
-            if (Prm.КлассНагревостойкости == Prm.КлассыНагревостойкости.B) return 1.40;
+            if (PrmFzn.КлассНагревостойкости == PrmFzn.КлассыНагревостойкости.B) return 1.40;
             else return 1.48;
         }
         public static double _Vв()
