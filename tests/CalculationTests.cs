@@ -168,6 +168,7 @@ namespace AM2008.Tests
             Designs.Load('A');
             Stages.Run(9);
 
+            PuskX2.cnt = 0;
             AssertClose(PuskX2.I1(0) / St2.I1н, PuskX2.I1п_ое(0));
         }
 
