@@ -61,7 +61,7 @@ namespace AM2008.Tests
             {
                 string page = File.ReadAllText(Report.HtmlOut("Report" + stage + ".html"), Encoding.UTF8);
                 Assert.Contains("<title>Отчет 3." + stage + "</title>", page);
-                Assert.DoesNotContain("NaN", page);
+                Assert.DoesNotContain(double.NaN.ToString(), page);
                 Assert.True(((Button)Program._MainForm.Controls["EtapButton" + stage]).Enabled);
             }
             string d = Func.NumberFormatter(DataClass.GetDataFromRow("KD", "St1") * DataClass.GetDataFromRow("Da", "St1"));

@@ -100,7 +100,7 @@ namespace AM2008.Tests
                 });
                 Assert.True((bool)DataClass.dataSet.Tables["Raschet"].Rows[0]["Step" + stage]);
                 string page = System.IO.File.ReadAllText(Report.HtmlOut("Report" + stage + ".html"));
-                Assert.DoesNotContain("не число", page);
+                Assert.DoesNotContain(double.NaN.ToString(), page);
             }
 
             Assert.Equal(0.68 * 0.272, St1.D, 12);
