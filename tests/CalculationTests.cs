@@ -89,6 +89,21 @@ namespace AM2008.Tests
             Stages.Run(3);
 
             AssertClose(St2.Ф / (2 * Input("St3", "Ba") * Input("St1", "lδ") * Input("St3", "Kс1")), St3.ha);
+            // Pear-shaped slot: parallel teeth of width bz1, and the slot fills the height between bore and yoke.
+            AssertClose(St3.bz1, Math.PI * (Input("St1", "Da") - 2 * St3.ha - St3.b1с_пред) / St2.Z1 - St3.b1с_пред);
+            AssertClose((Input("St1", "Da") - St1.D) / 2 - St3.ha, St3.hш1 + St3.b2с / 2 + St3.h1с + St3.b1с / 2);
+        }
+
+        [Fact]
+        public void Stages3And6DoubleLayerWindingInPearShapedSlots()
+        {
+            Designs.Load('A');
+            DataClass.dataSet.Tables["St2"].Rows[0]["Обмотка"] = "Двухслойная";
+            DataClass.dataSet.Tables["St2"].Rows[0]["β"] = 0.5;
+            Stages.Run(6);
+
+            Assert.InRange(St3.Kз, 0.5, 1);
+            Assert.Equal(0.25 * (6 * 0.5 - 1), Prm.Kβ_, 12);
         }
 
         [Fact]
@@ -107,6 +122,9 @@ namespace AM2008.Tests
             Designs.Load('B');
             Stages.Run(4);
             AssertClose(Input("Fzn", "hш2") + Input("Fzn", "b1р") / 2 + Input("Fzn", "h1р") + Input("Fzn", "b2р") / 2, Fzn.hп2);
+            double b1 = Input("Fzn", "b1р"), b2 = Input("Fzn", "b2р");
+            AssertClose(Math.PI / 8 * (b1 * b1 + b2 * b2) + (b1 + b2) / 2 * Input("Fzn", "h1р"), Fzn.Sп2);
+            Assert.Equal(Fzn.Uп2, Fzn._Uп2());
 
             Designs.Load('C');
             Stages.Run(4);
@@ -123,6 +141,9 @@ namespace AM2008.Tests
 
             double Fц = design == 'A' ? Mgn.Fц : MgnFzn.Fц;
             AssertClose(Input("St0", "p") * Fц / (0.9 * 3 * St2.W1 * St2.Kоб1), design == 'A' ? Mgn.Iμ : MgnFzn.Iμ);
+            // Four poles: the wound rotor's back height takes the formula for fewer than six poles.
+            if (design == 'B')
+                AssertClose(MgnFzn._hj(), MgnFzn.hj);
         }
 
         [Theory]
@@ -131,11 +152,29 @@ namespace AM2008.Tests
         public void Stage6StatorResistance(char design)
         {
             Designs.Load(design);
+            DataClass.dataSet.Tables["St2"].Rows[0]["β"] = 0.8;
             Stages.Run(6);
 
             string table = design == 'A' ? "Prm" : "PrmFzn";
             double L1 = design == 'A' ? Prm.L1 : PrmFzn.L1;
             AssertClose(Input(table, "ρ1") * L1 / (St2.qэфф * Input("St2", "a1")), design == 'A' ? Prm.r1 : PrmFzn.r1);
+            // A single-layer winding has full-pitch coils whatever β says.
+            AssertClose(Math.PI * (St1.D + St3.hп1) / (2 * Input("St0", "p")), design == 'A' ? Prm.bкт : PrmFzn.bкт);
+            // Pear-shaped stator slot: the part below the conductor is h3/(3·b2)·Kβ.
+            double h3пс = design == 'A' ? Prm.h3пс : PrmFzn.h3пс, h2пс = design == 'A' ? Prm.h2пс : PrmFzn.h2пс;
+            double upper = (0.785 - St3.bш1 / (2 * St3.b2с) + h2пс / St3.b2с + St3.hш1 / St3.bш1) * (design == 'A' ? Prm.Kβ_ : PrmFzn.Kβ_);
+            AssertClose(h3пс * (design == 'A' ? Prm.Kβ : PrmFzn.Kβ) / (3 * St3.b2с) + upper, design == 'A' ? Prm.λп1 : PrmFzn.λп1);
+            if (design == 'A')
+                AssertClose(2.3 * KZ.Dкср / (KZ.Z2 * St1.lδ * KZ.Δ * KZ.Δ) * Math.Log10(4.7 * KZ.Dкср / (KZ.aкл + 2 * KZ.bкл)), Prm.λл2);
+        }
+
+        [Fact]
+        public void Stage6OvalRotorSlotTakesItsOwnPitchFactor()
+        {
+            Designs.Load('B');
+            Stages.Run(6);
+
+            AssertClose(0.25 * (1 + 3 * 0.25 * (1 + 3 * Input("Fzn", "β2"))), PrmFzn.Kβ2);
         }
 
         [Fact]
@@ -155,6 +194,9 @@ namespace AM2008.Tests
             Stages.Run(8);
             Assert.True(RabX2.P2(RabX2.snPositionInArray) > Input("St0", "P2") / 1000);
             Assert.True(RabX2.P2(RabX2.snPositionInArray - 1) <= Input("St0", "P2") / 1000);
+            Assert.InRange(RabX2.P2_ое(RabX2.snPositionInArray), 1, 1.01);
+            Assert.InRange(RabX2.P1_ое(RabX2.snPositionInArray), 0.5, 1.5);
+            AssertClose(RabX2.I1() / St2.I1н, RabX2.I1_ое());
 
             // Design C never reaches the rated power: sn falls back to St0.s, not to the sn of A.
             Designs.Load('C');
@@ -170,6 +212,11 @@ namespace AM2008.Tests
 
             PuskX2.cnt = 0;
             AssertClose(PuskX2.I1(0) / St2.I1н, PuskX2.I1п_ое(0));
+            // Below s = 1 only the resistance is divided by the slip.
+            PuskX2.cnt = 3;
+            double r = Prm.r1 + PuskX2.r2ξ_(3) / PuskX2.s(3), x = Prm.x1 + PuskX2.x2ξ_(3);
+            Assert.True(PuskX2.s(3) < 1);
+            AssertClose(Input("St0", "U1н") / Math.Sqrt(r * r + x * x), PuskX2.I2п_зад());
         }
 
         [Fact]
@@ -188,6 +235,7 @@ namespace AM2008.Tests
             Designs.Load('B');
             Stages.Run(10);
             AssertClose(St1.D * 1000, VentFzn.D);
+            AssertClose(Input("VentFzn", "hр") * 1000, VentFzn.hр);
             AssertClose(VentFzn.Δt1_ + VentFzn.Δtв, VentFzn.Δt1);
             Assert.Equal(1.48, VentFzn.mт_);
 
@@ -204,6 +252,13 @@ namespace AM2008.Tests
 
             AssertClose(Input("St2", "dиз") - Input("St2", "dэл"), Tepl.δипр);
             Assert.True(Tepl.ΔΘ1 > 0);
+            // h = 160 mm: frame gap and rib sizes of that height.
+            AssertClose(7e-3 * (160 - 70) / 180 + 3e-3, Tepl.Δ0);
+            Assert.Equal(0.027, Tepl.hр);
+            Assert.Equal(0.0128, Tepl.tр);
+            AssertClose(Math.PI * Tepl.αδ * St1.D * St1.lδ, Tepl.λδ);
+            // A rib gives off no more than its whole surface would at the base temperature.
+            Assert.True(Tepl.Kрп < 2 * Tepl.hр / Tepl.tр * (1 - Tepl.αr / Tepl.αстΣ) + Tepl.ΔKр);
         }
 
         [Fact]
@@ -218,6 +273,7 @@ namespace AM2008.Tests
             Assert.Equal("0,033", new ReflectionClass("Raschet", "Raschet.RabX2").CallFunctionFromLibrary("s()"));
             Assert.Matches(@"^\d,\d+\^-05$", new ReflectionClass("Raschet", "Raschet.Prm").CallFunctionFromLibrary("r2"));
             Assert.Equal("Raschet.St1.Нет", new ReflectionClass("Raschet", "Raschet.St1").CallFunctionFromLibrary("Нет"));
+            Assert.Equal("50", new ReflectionClass("DataLibrary", "DataLibrary.DataSetNew+St1DataTable").CallFunctionFromLibrary("get_MinimumCapacity()"));
         }
     }
 }

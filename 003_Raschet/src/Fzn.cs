@@ -525,7 +525,7 @@ namespace Raschet
             b2р = DataClass.GetDataFromRow("b2р", "Fzn");
             h1р = DataClass.GetDataFromRow("h1р", "Fzn");
             bиз2 = DataClass.GetDataFromRow("bиз2", "Fzn");
-            Sп2 = Pi / 8 * (Sqr(b1р) + Sqr(b2р)) + 0 * (b1р + b2р) * h1р;
+            Sп2 = Pi / 8 * (Sqr(b1р) + Sqr(b2р)) + 0.5 * (b1р + b2р) * h1р;
             // Insulation area is its thickness times the slot perimeter: two straight sides plus
             // two half-circles.
             Sиз2 = bиз2 * (2 * h1р + Pi / 2 * (b1р + b2р));
@@ -570,7 +570,7 @@ namespace Raschet
         public static double _Uп2()
         {
             double temp = 2 * W2_ * m2 / Z2;
-            return Round(temp) % 2 > 0 ? temp + 1: temp;
+            return Round(temp) % 2 > 0 ? Round(temp) + 1 : Round(temp);
         }
         /// <summary>
         /// Вычислить число витков обмотки ротора

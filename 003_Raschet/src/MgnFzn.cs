@@ -254,7 +254,7 @@ namespace Raschet
             La = Pi * (St1.Da - St3.ha) / (2 * St1.p);
             Fa = La * Ha;
             // hj must be set before _Lj, which reads it.
-            hj = (Fzn.D2 - Fzn.Dj) / 2 - Fzn.hп2;
+            hj = _hj();
             Lj = _Lj();
             Fj = Lj * Hj;
             Fц = Fδ + Fz1 + Fz2 + Fa + Fj;
@@ -283,7 +283,7 @@ namespace Raschet
         {
             if (Fzn.ФормаПаза == Fzn.ФормыПаза.Овальный)
                 return 2 * hz2 * Hz2;
-            else return (Hz2max + Hz2min + 4 * Hz2ср)/6;
+            else return 2 * hz2 * (Hz2max + Hz2min + 4 * Hz2ср)/6;
         }
         /// <summary>
         /// Вычислить высоту спинки ярма ветора

@@ -263,7 +263,7 @@ namespace Raschet
             λд2 = ξ2 * KZ.t2 / (12 * KZ.δ * Mgn.Kδ);
             // The log argument uses magnitudes, so the sign of stored aкл and bкл does not change
             // it. A Dкср of zero or less gives a log of zero or a negative number.
-            λл2 = 2.3 * KZ.Dкср / (KZ.Z2 * St1.lδ * Sqr(KZ.Δ)) * Log10(4.7 * KZ.Dкср / (2 * Abs(KZ.aкл) + Abs((KZ.bкл))));
+            λл2 = 2.3 * KZ.Dкср / (KZ.Z2 * St1.lδ * Sqr(KZ.Δ)) * Log10(4.7 * KZ.Dкср / (Abs(KZ.aкл) + 2 * Abs((KZ.bкл))));
             h1пр = _h1пр();
             Kд = 1;
             λп2 = _λп2();
@@ -311,7 +311,7 @@ namespace Raschet
             // weight the part above the conductor by Kβ_.
             if (St3.ТипПаза == St3.ТипыПаза.Трапецеидальный)
                 return h3пс * Kβ / (3 * St3.b2с) + (h2пс / St3.b2с + 3 * h1пс / (St3.b2с + 2 * St3.bш1) + St3.hш1 / St3.bш1) * Kβ_;
-            else return h3пс * Kβ + (0.785 - St3.bш1 / (2 * St3.b2с) + h2пс / St3.b2с + St3.hш1 / St3.bш1) * Kβ_;
+            else return h3пс * Kβ / (3 * St3.b2с) + (0.785 - St3.bш1 / (2 * St3.b2с) + h2пс / St3.b2с + St3.hш1 / St3.bш1) * Kβ_;
         }
         /// <summary>
         /// Вычислить коэффициент полюсного перекрытия Kβ_
@@ -323,11 +323,11 @@ namespace Raschet
                 return 1;
             else
             {
-                // For a pitch ratio in [0, 1) the factor is 0.25·(1 + 3β); for example, β 0.8
-                // gives 0.85. Otherwise it falls through to 1.
-                if (β >= 0 && β < 1)
+                // For a pitch ratio in [2/3, 1) the factor is 0.25·(1 + 3β); for example, β 0.8
+                // gives 0.85. In [1/3, 2/3) it is 0.25·(6β - 1). Otherwise it falls through to 1.
+                if (β >= 2.0 / 3 && β < 1)
                     return 0.25 * (1 + 3 * β);
-                else if (β >= 0 && β < 0)
+                else if (β >= 1.0 / 3 && β < 2.0 / 3)
                     return 0.25 * (6 * β - 1);
                 else return 1;
             }

@@ -110,13 +110,13 @@ namespace Raschet
             Kл = DataClass.GetDataFromRow("Kл", "PrmFzn");
             Kвыл = DataClass.GetDataFromRow("Kвыл", "PrmFzn");
 
-            // A single-layer winding is treated as a full pitch, β = 1. x1trap and x1grush
-            // overwrite this with St2.β before computing λл1.
+            // A single-layer winding is treated as a full pitch, β = 1, also for the coil width
+            // bкт. x1trap and x1grush overwrite this with St2.β before computing λл1.
             β = St2.Обмотка == St2.ВидыОбмотки.Однослойная ? 1 : St2.β;
 
             //расчеты
 
-            bкт = (Pi * (St1.D + St3.hп1) * St2.β) / (2 * St1.p);//критерий β.(sn6,sn8)
+            bкт = (Pi * (St1.D + St3.hп1) * β) / (2 * St1.p);//критерий β.(sn6,sn8)
             lп1 = St1.lδ;//sn1
             lл1 = Kл * bкт + 2 * B;//sn2 
             lвыл = Kвыл * bкт + B;//sn3
@@ -235,8 +235,7 @@ namespace Raschet
             Kβ_ = _Kβ_();
             Kβ = St2.Обмотка == St2.ВидыОбмотки.Однослойная ? 1 : 0.25 * (1 + 3 * Kβ_);
 
-            // Unlike x1trap, the h3пс term is not divided by 3·b2с.
-            λп1 = h3пс * Kβ + (0.785 - (St3.bш1 / (2 * St3.b2с)) + (h2пс / St3.b2с) + (St3.hш1 / St3.bш1)) * Kβ_;//sn4
+            λп1 = h3пс * Kβ / (3 * St3.b2с) + (0.785 - (St3.bш1 / (2 * St3.b2с)) + (h2пс / St3.b2с) + (St3.hш1 / St3.bш1)) * Kβ_;//sn4
 
             λл1 = 0.34 * St2.q * (lл1 - 0.64 * β * St1.τ) / St1.lδ;//sn6
 
@@ -289,8 +288,7 @@ namespace Raschet
             h3про = Fzn.hп2 - Fzn.hш2 - Fzn.b1р / 2 - Fzn.b2р / 10;
             β2 = Fzn.β2;
             Kβ2_ = _Kβ2_();
-            // Uses the stator factor Kβ_ as it stands, not Kβ2_ computed on the line above.
-            Kβ2 = 0.25 * (1 + 3 * Kβ_);
+            Kβ2 = 0.25 * (1 + 3 * Kβ2_);
 
             λп2 = (h3про / (3 * Fzn.b1р)) * Kβ2 + ((0.785 - Fzn.bш2 / (2 * Fzn.b1р) + h2про / Fzn.b1р + Fzn.hш2 / Fzn.bш2)) * Kβ2_;
 
@@ -312,16 +310,17 @@ namespace Raschet
         }
 
         /// <summary>
-        /// β must already be set, because x1trap and x1grush assign it just before calling. For 0 ≤
-        /// β &lt; 1 this gives (1 + 3β)/4, so β = 0.8 gives 0.85. Any other β gives 1.
+        /// β must already be set, because x1trap and x1grush assign it just before calling. For 2/3 ≤
+        /// β &lt; 1 this gives (1 + 3β)/4, so β = 0.8 gives 0.85; for 1/3 ≤ β &lt; 2/3 it gives
+        /// (6β - 1)/4. Any other β gives 1.
         /// </summary>
         public static double _Kβ_()
         {
             if (St2.Обмотка == St2.ВидыОбмотки.Однослойная) return 1;
             else
             {
-                if (β >= 0 && β < 1) return 0.25 * (1 + 3 * β);
-                else if (β >= 0 && β < 0) return 0.25 * (6 * β - 1);
+                if (β >= 2.0 / 3 && β < 1) return 0.25 * (1 + 3 * β);
+                else if (β >= 1.0 / 3 && β < 2.0 / 3) return 0.25 * (6 * β - 1);
                 else return 1;
             }
         }
@@ -330,8 +329,8 @@ namespace Raschet
         /// </summary>
         public static double _Kβ2_()
         {
-                if (β2 >= 0 && β2 < 1) return 0.25 * (1 + 3*β2) ;
-                else if (β2 >= 0 && β2 < 0) return 0.25 * (6 * β2 - 1);
+                if (β2 >= 2.0 / 3 && β2 < 1) return 0.25 * (1 + 3*β2) ;
+                else if (β2 >= 1.0 / 3 && β2 < 2.0 / 3) return 0.25 * (6 * β2 - 1);
                 else return 1;
         }
         /// <summary>

@@ -100,9 +100,9 @@ namespace Raschet
             {
                 lщ = DataClass.GetDataFromRow("lщ", "Ptr");
                 bщ = DataClass.GetDataFromRow("bщ", "Ptr");
-                // The brush count is the required area Sщ_ divided by one brush's area, rounded to
-                // the nearest whole number; the factor 100 on bщ and lщ converts each dimension
-                // before the areas are compared.
+                // The brush count is the required area Sщ_ divided by one brush's area, rounded up
+                // by Round, so it is at least 1; the factor 100 on bщ and lщ converts each
+                // dimension before the areas are compared.
                 nщ = Round(Sщ_/(bщ*100*lщ*100));
                 // The total brush area Sщ is multiplied by the phase count m, while the current
                 // density Jщ on the next line uses the brushes of one phase only.

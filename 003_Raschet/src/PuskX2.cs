@@ -168,7 +168,7 @@ namespace Raschet
         }
         public static double I2п_зад()
         {
-            return St1.U1н / Sqrt(Sqr(Prm.r1 + r2ξ_(cnt) / s(cnt)) + Sqr(Prm.x1 + x2ξ_(cnt) / s(cnt)));
+            return St1.U1н / Sqrt(Sqr(Prm.r1 + r2ξ_(cnt) / s(cnt)) + Sqr(Prm.x1 + x2ξ_(cnt)));
         }
         public static double Fпср()
         {

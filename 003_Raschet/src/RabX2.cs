@@ -219,8 +219,9 @@ namespace Raschet
         }
         public static double P1_ое(int cnt)
         {
-            // This is relative input power, referred to St1.P2 / (St1.КПД * St1.cosfi).
-            return P1(cnt) / (St1.P2 / (St1.КПД * St1.cosfi));
+            // This is relative input power, referred to St1.P2 / (St1.КПД * St1.cosfi) in
+            // kilowatts, the unit of P1.
+            return P1(cnt) / (St1.P2 / (St1.КПД * St1.cosfi) / 1000);
         }
         public static double Pэ1(int cnt)
         {
@@ -260,7 +261,7 @@ namespace Raschet
         }
         public static double P2_ое(int cnt)
         {
-            return P2(cnt) / St1.P2;
+            return P2(cnt) / (St1.P2 / 1000);
         }
         public static double КПД(int cnt)
         {
@@ -335,7 +336,7 @@ namespace Raschet
         }
         public static double I1_ое()
         {
-            return I1(snPositionInArray) * St2.I1н / St1.U1н;
+            return I1(snPositionInArray) / St2.I1н;
         }
         public static double I2_()
         {
@@ -347,7 +348,7 @@ namespace Raschet
         }
         public static double P1_ое()
         {
-            return P1(snPositionInArray) * St2.I1н / St1.U1н;
+            return P1(snPositionInArray) / (St1.P2 / (St1.КПД * St1.cosfi) / 1000);
         }
         public static double Pэ1()
         {
@@ -381,7 +382,7 @@ namespace Raschet
         }
         public static double P2_ое()
         {
-            return P2(snPositionInArray) * St2.I1н / St1.U1н;
+            return P2(snPositionInArray) / (St1.P2 / 1000);
         }
         public static double КПД()
         {

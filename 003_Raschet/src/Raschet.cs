@@ -144,6 +144,15 @@ namespace Raschet
         {
             return Math.Tan(arg);
         }
+        /// <summary>
+        /// Гиперболический тангенс
+        /// </summary>
+        /// <param name="arg">Число</param>
+        /// <returns>Гиперболический тангенс</returns>
+        public static double Tanh(double arg)
+        {
+            return Math.Tanh(arg);
+        }
 
         /// <summary>
         /// Получить из БД значение параметра

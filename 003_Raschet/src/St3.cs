@@ -247,7 +247,7 @@ namespace Raschet
             if (ТипПаза == ТипыПаза.Трапецеидальный)
                 return Pi * (St1.D + 2 * hп1_пред) / St2.Z1 - bz1;
             else
-                return (Pi * (St1.Da - 2 * ha) - St2.Z1 * bz1) / (St2.Z1 - Pi);
+                return (Pi * (St1.Da - 2 * ha) - St2.Z1 * bz1) / (St2.Z1 + Pi);
         }
         public static double _b2с_пред()
         {
@@ -283,7 +283,7 @@ namespace Raschet
             if (ТипПаза == ТипыПаза.Трапецеидальный)
                 return hп1 - (hш1 + (b2с - bш1) / 2);
             else
-                return St1.Da - 2d * ha - b2с - (St1.D + 2d * hш1 + b1с);
+                return (St1.Da - 2d * ha - b2с - (St1.D + 2d * hш1 + b1с)) / 2;
         }
 
         //formule 2.3 (6.4)//
@@ -354,7 +354,7 @@ namespace Raschet
         //1.92
         public static double _Sп__()
         {
-            if (ТипПаза == ТипыПаза.Грушевидный && St2.Обмотка == St2.ВидыОбмотки.Однослойная )
+            if (ТипПаза == ТипыПаза.Грушевидный)
                 return Sп_ - ((Pi * (Sqr(b2с__) - Sqr(b1с__)) / 8 + h1с * (b2с__ / 2 - b1с__) / 3) / 2) * bиз;
             else return 0;
         }

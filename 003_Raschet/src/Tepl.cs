@@ -23,9 +23,9 @@ namespace Raschet
         public static void step1()
         {
             ИзоляцияЖелеза = _ИзоляцияЖелеза();
-            // Frame-to-core gap grows linearly with shaft height h. It is 3e-3 at h = 70 and 10e-3
-            // at h = 250.
-            Δ0 = 7 * Pow(10, -3) * ((St1.h - 70) / 180) + 3 * Pow(10, -3);
+            // Frame-to-core gap grows linearly with shaft height h in millimetres. It is 3e-3 at h
+            // = 70 and 10e-3 at h = 250.
+            Δ0 = 7 * Pow(10, -3) * ((St1.h * 1000 - 70) / 180) + 3 * Pow(10, -3);
             λст_1 = Pi * (St1.Da + Δ0) * St1.lδ / Δ0 * 100;
             λi = 0.027;
             Δa1 = _Δa1();
@@ -66,7 +66,7 @@ namespace Raschet
             λм1 = 380;
             λ24 = 12 * λм1 * St2.qэфф * St2.Uп * St2.Z1 / (St1.lδ + Prm.lл1);
             αδ = _αδ();
-            λδ = Pi * λi * St1.D * St1.lδ / KZ.δ;
+            λδ = Pi * αδ * St1.D * St1.lδ;
             λz1_ = 2 * St2.Z1 * St3.bz1 * St1.lδ * Kс1 * λс / St3.hп1;
             // Series pair of the air gap and the tooth tops, written as product over sum.
             λ35 = λδ * λz1_ / (λδ + λz1_);
@@ -118,7 +118,7 @@ namespace Raschet
             ρт = Sqrt(2 * αст / (λс * bр));
             // Fin efficiency for the frame ribs. ρт·hр is the usual fin parameter, and the
             // radiation share αr/αстΣ is removed from the finned part.
-            Kрп = 1 / (ρт * hр) * (Tan(ρт * hр) * 2 * hр / tр * (1 - αr / αстΣ) + ρт * hр * ΔKр);
+            Kрп = 1 / (ρт * hр) * (Tanh(ρт * hр) * 2 * hр / tр * (1 - αr / αстΣ) + ρт * hр * ΔKр);
             Kр = 1.55;
             λст = αстΣ * Pi * Dст * Kр * Kрп;
             λ7 = λст + λщ;
@@ -317,33 +317,33 @@ namespace Raschet
         }
 
         /// <summary>
-        /// Here St1.h is compared as whole millimetres, not metres as in _αл11. Heights below 71
+        /// St1.h is in metres and is compared in whole millimetres, as in _αл11. Heights below 71
         /// share the 71 value, and unlisted heights above 71 fall through to the 250 value.
         /// </summary>
         public static double _hр()
         {
             // Exact double equality: a height between listed sizes falls to the final else.
-            if (St1.h <= 71)
+            if (St1.h * 1000 <= 71)
                 return 14 * Pow(10, -3);
-            else if (St1.h == 80)
+            else if (St1.h * 1000 == 80)
                 return 14 * Pow(10, -3);
-            else if (St1.h == 90)
+            else if (St1.h * 1000 == 90)
                 return 16.5 * Pow(10, -3);
-            else if (St1.h == 100)
+            else if (St1.h * 1000 == 100)
                 return 20 * Pow(10, -3);
-            else if (St1.h == 112)
+            else if (St1.h * 1000 == 112)
                 return 21 * Pow(10, -3);
-            else if (St1.h == 132)
+            else if (St1.h * 1000 == 132)
                 return 24 * Pow(10, -3);
-            else if (St1.h == 160)
+            else if (St1.h * 1000 == 160)
                 return 27 * Pow(10, -3);
-            else if (St1.h == 180)
+            else if (St1.h * 1000 == 180)
                 return 30 * Pow(10, -3);
-            else if (St1.h == 200)
+            else if (St1.h * 1000 == 200)
                 return 30 * Pow(10, -3);
-            else if (St1.h == 225)
+            else if (St1.h * 1000 == 225)
                 return 34.5 * Pow(10, -3);
-            else if (St1.h == 250)
+            else if (St1.h * 1000 == 250)
                 return 40 * Pow(10, -3);
             else
                 return 40 * Pow(10, -3);
@@ -351,27 +351,27 @@ namespace Raschet
 
         public static double _tр()
         {
-            if (St1.h <= 71)
+            if (St1.h * 1000 <= 71)
                 return 8.1 * Pow(10, -3);
-            else if (St1.h == 80)
+            else if (St1.h * 1000 == 80)
                 return 9.2 * Pow(10, -3);
-            else if (St1.h == 90)
+            else if (St1.h * 1000 == 90)
                 return 9.3 * Pow(10, -3);
-            else if (St1.h == 100)
+            else if (St1.h * 1000 == 100)
                 return 13.1 * Pow(10, -3);
-            else if (St1.h == 112)
+            else if (St1.h * 1000 == 112)
                 return 10 * Pow(10, -3);
-            else if (St1.h == 132)
+            else if (St1.h * 1000 == 132)
                 return 11 * Pow(10, -3);
-            else if (St1.h == 160)
+            else if (St1.h * 1000 == 160)
                 return 12.8 * Pow(10, -3);
-            else if (St1.h == 180)
+            else if (St1.h * 1000 == 180)
                 return 17.4 * Pow(10, -3);
-            else if (St1.h == 200)
+            else if (St1.h * 1000 == 200)
                 return 15.7 * Pow(10, -3);
-            else if (St1.h == 225)
+            else if (St1.h * 1000 == 225)
                 return 19.8 * Pow(10, -3);
-            else if (St1.h == 250)
+            else if (St1.h * 1000 == 250)
                 return 24.7 * Pow(10, -3);
             else
                 return 24.7 * Pow(10, -3);

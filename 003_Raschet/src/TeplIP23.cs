@@ -321,54 +321,42 @@ namespace Raschet
         #endregion
 
         /// <summary>
-        /// Most fields are assigned in dependency-unaware order, so a value read on a line may be
-        /// the one this method assigned further down, or left from an earlier call. Keep this in
-        /// mind before reordering any line.
+        /// Every field is assigned after the fields it reads, so one call gives the whole result
+        /// from the current data.
         /// </summary>
         public static void step1()
         {
             ИзоляцияЖелеза = _ИзоляцияЖелеза();
 
+            λс = _λс();
+            Kс1 = _Kс1();
+            λi = 0.027;
             λ17 = Raschet.Pi * St1.Da * St1.lδ * Kс1;
-
-            αлв = Nuв * λв / dek;
-
-            Nuв = 0.095 * Raschet.Pow(Reв, 0.62);
-
-            // With ν fixed at 1950·10⁻⁸ = 1.95·10⁻⁵ below, Re is the product ωл·dek·ν as written
-            // here.
-            Reв = ωл * dek * ν;
+            bп1 = (St3.b1с + St3.b2с) / 2;
 
             // Peripheral speed term: 0.022·n·D2, for example n = 1500 and D2 = 0.2 give 6.6.
             ωл = 2.2 * Raschet.Pow(10, -2)  * St1.n * KZ.D2;
             ν = 1950 * Raschet.Pow(10, -8);
             λв = 0.027;
-            dek = 4 * bп1 * Mgn.hz1 / 2 * (bп1 + Mgn.hz1);
-            αлн = Nuн * λв / dek;
-            Nuн = 0.069 * Raschet.Pow(Reн, 0.77);
+            dek = 4 * bп1 * Mgn.hz1 / (2 * (bп1 + Mgn.hz1));
+
+            // With ν fixed at 1950·10⁻⁸ = 1.95·10⁻⁵ above, Re is ωл·dek/ν.
+            Reв = ωл * dek / ν;
+
+            Nuв = 0.095 * Raschet.Pow(Reв, 0.62);
+
+            αлв = Nuв * λв / dek;
             Reн = Reв;
+            Nuн = 0.069 * Raschet.Pow(Reн, 0.77);
+            αлн = Nuн * λв / dek;
             // The equivalent coefficient is the plain mean of the inner and outer fan values, so
             // both get equal weight.
             αл = (αлв + αлн) / 2;
-            λс = _λс();
-            Kс1 = _Kс1();
-            λi = 0.027;
-            // Slot insulation thickness grows linearly with shaft height. For example, h = 250
-            // gives 7·10⁻³·(180/180) + 3·10⁻³ = 0.01, and h = 70 gives 3·10⁻³.
-            Δ0 = 7 * Raschet.Pow(10, -3) * ((St1.h - 70) / 180) + 3 * Raschet.Pow(10, -3);
-            // The four conductances are in series, so their resistances add. If any term is zero,
-            // its reciprocal is +∞ in double arithmetic and λ12 becomes 0.
-            λ12 = 1 / (1 / λип1__ + 1 / λэп + 1 / λi1a + 1 / λa);
-            λип1__ = St3.b1с * λип1 * St1.lδ * St2.Z1 / St3.bиз;
-            bп1 = (St3.b1с + St3.b2с) / 2;
+            // Slot insulation thickness grows linearly with shaft height in millimetres. For
+            // example, h = 250 gives 7·10⁻³·(180/180) + 3·10⁻³ = 0.01, and h = 70 gives 3·10⁻³.
+            Δ0 = 7 * Raschet.Pow(10, -3) * ((St1.h * 1000 - 70) / 180) + 3 * Raschet.Pow(10, -3);
             λип1 = _λип1();
-            λэп = λэкв * (St2.dиз + Δ) * St1.lδ * St2.Z1 * bп1 / ((St3.hп1 - 2 * St3.bиз) * (δипр + Δ));
-            // Δ grows as the fill factor Kз drops. At Kз = 1 the square-root term vanishes and Δ =
-            // 0.022·dиз.
-            Δ = St2.dиз * (0.022 + 0.5 * (1 / Raschet.Sqrt(St3.Kз) - 1));
-            // The empirical fit is normalised so the last two factors equal 1 when λл = 0.00162
-            // and λэм = 0.00143.
-            λэкв = 0.00165 * (1 + 0.0007 * Θм1) * (1 - 3.2 * St2.dиз * (1 - 9.2 * Kп + 5.2 * Raschet.Sqr(Kп)) + 81 * Raschet.Sqr(St2.dиз)) * (2.11 * Raschet.Pow(St3.Kз, 1.15) -0.32) * Raschet.Pow(λл / 0.00162, 0.33) * Raschet.Pow(λэм / 0.00143, 0.25);
+            λип1__ = St3.b1с * λип1 * St1.lδ * St2.Z1 / St3.bиз;
             Kп = DataLibrary.DataClass.GetDataFromRow("Kп", "TeplIP23");
             // This is the difference between the insulated and the bare conductor diameter, taken
             // from St2.
@@ -376,37 +364,47 @@ namespace Raschet
             Θм1 = _Θм1();
             λл = 0.41;
             λэм = 1.5;
-            λi1a = λi / δi * bп1 * St1.lδ * St2.Z1;
+            // The empirical fit is normalised so the last two factors equal 1 when λл = 0.00162
+            // and λэм = 0.00143.
+            λэкв = 0.00165 * (1 + 0.0007 * Θм1) * (1 - 3.2 * St2.dиз * (1 - 9.2 * Kп + 5.2 * Raschet.Sqr(Kп)) + 81 * Raschet.Sqr(St2.dиз)) * (2.11 * Raschet.Pow(St3.Kз, 1.15) -0.32) * Raschet.Pow(λл / 0.00162, 0.33) * Raschet.Pow(λэм / 0.00143, 0.25);
+            // Δ grows as the fill factor Kз drops. At Kз = 1 the square-root term vanishes and Δ =
+            // 0.022·dиз.
+            Δ = St2.dиз * (0.022 + 0.5 * (1 / Raschet.Sqrt(St3.Kз) - 1));
+            λэп = λэкв * (St2.dиз + Δ) * St1.lδ * St2.Z1 * bп1 / ((St3.hп1 - 2 * St3.bиз) * (δипр + Δ));
             δi = DataLibrary.DataClass.GetDataFromRow("δi", "TeplIP23");
+            λi1a = λi / δi * bп1 * St1.lδ * St2.Z1;
             λa = 2 * St3.b1с * St2.Z1 * St1.lδ * Kс1 * λс / St3.ha;
+            // The four conductances are in series, so their resistances add. If any term is zero,
+            // its reciprocal is +∞ in double arithmetic and λ12 becomes 0.
+            λ12 = 1 / (1 / λип1__ + 1 / λэп + 1 / λi1a + 1 / λa);
             λ13 = St1.lδ * Kс1 * λс * (St2.Z1 * St3.bz1 / Mgn.hz1 + Raschet.Pi * (St1.Da - 1 * St3.ha) / St3.ha);
-            // The slot-side path has the same series structure as λ12: slot insulation, winding,
-            // insulation layer and tooth.
-            λ23 = 1 / (1 / λип1_ + 1 / λэпz + 1 / λi1z + 1 / λz);
             λип1_ = 2 * St3.hп1 * St1.lδ * λип1 * St2.Z1 / St3.bиз;
             λэпz = (St2.dиз + Δ) * λэкв * 4 * St3.hп1 * St1.lδ * St2.Z1 / ((bп1 - 2 * St3.bиз) * (δипр + Δ));
             λi1z = 2 * λi * St3.hп1 * St1.lδ * St2.Z1 / δi;
             λz = 4 * St3.hп1 * St1.lδ * St2.Z1 * Kс1 * λс / St3.bz1;
+            // The slot-side path has the same series structure as λ12: slot insulation, winding,
+            // insulation layer and tooth.
+            λ23 = 1 / (1 / λип1_ + 1 / λэпz + 1 / λi1z + 1 / λz);
+            λм1 = 380;
             // Axial conduction through the copper between the slot part and the end winding is
             // divided by the total half-turn length lδ + lл1.
             λ24 = 12 * λм1 * St2.qэфф * St2.Uп * St2.Z1 / (St1.lδ + Prm.lл1);
-            λм1 = 380;
-            // This is the end-winding path in series: insulation, surface heat transfer and the
-            // winding body.
-            λ46 = 1 / (1 / λил + 1 / λαл1 + 1 / λэл);
-            λил = λил1 / Δил1 * 2 * (St3.hп1 + bп1) * Prm.lл1 * St2.Z1 * Kл1;
             Δил1 = 0.2 * Raschet.Pow(10, -3);
             Kл1 = DataLibrary.DataClass.GetDataFromRow("Kл1", "TeplIP23");
             λил1 = _λил1();
+            λил = λил1 / Δил1 * 2 * (St3.hп1 + bп1) * Prm.lл1 * St2.Z1 * Kл1;
             // The end-winding conductance reuses the slot values, scaled by the length ratio
             // lл1/lδ.
             λэл = (λэп + λэпz) * Prm.lл1 / St1.lδ;
-            λαл1 = αл1 * 2 * (St3.hп1 + bп1) * Prm.lл1 * St2.Z1 * Kл1;
-            αл1 = (αл12 + αл11) / 2;
-            αл11 = _αл11();
-            αл12 = _αл12();
             ny = 1950 * Raschet.Pow(10, -8);
             λ = 0.02795;
+            αл11 = _αл11();
+            αл12 = _αл12();
+            αл1 = (αл12 + αл11) / 2;
+            λαл1 = αл1 * 2 * (St3.hп1 + bп1) * Prm.lл1 * St2.Z1 * Kл1;
+            // This is the end-winding path in series: insulation, surface heat transfer and the
+            // winding body.
+            λ46 = 1 / (1 / λил + 1 / λαл1 + 1 / λэл);
             Pa1 = Ptr.p1_50 * Ptr.kда * Raschet.Sqr(St3.Ba) * Ptr.ma;
             // Copper losses r1·I1н²·m are split between the slot and end parts in proportion to
             // length. For example, lп1 = 0.2 and lл1 = 0.3 give 40% and 60%, and Pм1п + Pм1л
@@ -423,17 +421,17 @@ namespace Raschet
             ΔΘ4 = _Θ(4);
             ΔΘ5 = _Θ(5);
 
+            ΣP = Pa1 + Pм1п + Pz1 + Pм1л;
+            // For example, Da = 0.3 and n = 1500 give 0.6·0.027·1500/100 = 0.243.
+            V = 0.6 * Raschet.Pow(St1.Da, 3) * St1.n / 100.0;
+            // The internal air heating is the loss divided by the air flow term V·1100. ΔΘв / 2 is
+            // used below as the mean air rise added to every node.
+            ΔΘв = ΣP / (V * 1100);
             ΔΘ1в = ΔΘ1 + ΔΘв / 2;
             ΔΘ2в = ΔΘ2 + ΔΘв / 2;
             ΔΘ3в = ΔΘ3 + ΔΘв / 2;
             ΔΘ4в = ΔΘ4 + ΔΘв / 2;
             ΔΘ5в = ΔΘ5 + ΔΘв / 2;
-            // The internal air heating is the loss divided by the air flow term V·1100. ΔΘв / 2 is
-            // used above as the mean air rise added to every node.
-            ΔΘв = ΣP / (V * 1100);
-            ΣP = Pa1 + Pм1п + Pz1 + Pм1л;
-            // For example, Da = 0.3 and n = 1500 give 0.6·0.027·1500/100 = 0.243.
-            V = 0.6 * Raschet.Pow(St1.Da, 3) * St1.n / 100.0;
             
         }
 

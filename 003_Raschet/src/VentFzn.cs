@@ -128,7 +128,8 @@ namespace Raschet
 
             //клиент
             nр = DataClass.GetDataFromRow("nр", "VentFzn");
-            hр = DataClass.GetDataFromRow("hр", "VentFzn");
+            // In millimetres, as the sizes that prepare converts.
+            hр = DataClass.GetDataFromRow("hр", "VentFzn") * Pow(10, 3);
             
             //класса нагревостойкости
             mт_ = _mт_();

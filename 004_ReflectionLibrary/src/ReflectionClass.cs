@@ -37,6 +37,7 @@ namespace ReflectionLibrary
         public ReflectionClass(string nameOfAssembly, string nameOfType)
         {
             //Переменная для хранения сборки
+            AssmName = new AssemblyName(nameOfAssembly);
             LibraryAssembly = Assembly.Load(AssmName);
             //Переменная для хранения типа
             LibraryType = LibraryAssembly.GetType(nameOfType);
