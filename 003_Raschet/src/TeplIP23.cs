@@ -321,8 +321,7 @@ namespace Raschet
         #endregion
 
         /// <summary>
-        /// Every field is assigned after the fields it reads, so one call gives the whole result
-        /// from the current data.
+        /// Every field is assigned after the fields it reads, so none is taken from an earlier call.
         /// </summary>
         public static void step1()
         {
