@@ -5,7 +5,7 @@ namespace Raschet
     /// <summary>
     /// Расчёт обмотки ротора
     /// </summary>
-    public partial class Fzn : Raschet
+    public class Fzn : Raschet
     {
         /// <summary>
         /// Формы пазов обмотки ротора

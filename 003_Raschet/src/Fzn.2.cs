@@ -1,6 +1,0 @@
-namespace Raschet
-{
-    public partial class Fzn: Raschet
-    {
-    }
-}
