@@ -227,16 +227,12 @@ namespace Raschet
                 return γ2*Fzn.δ*MgnFzn.Bz1/(2*St2.t1);
         }
 
-        /// <summary>
-        /// The factor 3 fixes the stator copper loss at three phases even though m is used
-        /// elsewhere.
-        /// </summary>
         public static double _Pэл1хх()
         {
             if (Ротор == Роторы.Короткозамкнутый)
-                return 3*Sqr(Mgn.Iμ)*Prm.r1;
+                return St1.m*Sqr(Mgn.Iμ)*Prm.r1;
             else
-                return 3*Sqr(MgnFzn.Iμ)*PrmFzn.r1;
+                return St1.m*Sqr(MgnFzn.Iμ)*PrmFzn.r1;
         }
     }
 }

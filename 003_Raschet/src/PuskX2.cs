@@ -152,8 +152,8 @@ namespace Raschet
         {
             // The closed-slot branch adds one extra term, which depends on KZ.hш2_ and KZ.I2н.
             if (KZ.ТипПаза == KZ.ТипыПаза.Закрытый)
-                return (Prm.h1пр / (3 * KZ.b1р) * Sqr(1 - 3.141592 * Sqr(KZ.b1р) / (8 * KZ.qс)) + 0.66 - KZ.bш2 / (2 * KZ.b1р)) * kд(cnt) + KZ.hш2 / KZ.bш2 + 1.12 * (KZ.hш2_ * Pow(10, 6)) / (6.5 * KZ.I2н);
-            else return (Prm.h1пр / (3 * KZ.b1р) * Sqr(1 - 3.141592 * Sqr(KZ.b1р) / (8 * KZ.qс)) + 0.66 - KZ.bш2 / (2 * KZ.b1р)) * kд(cnt) + KZ.hш2 / KZ.bш2;
+                return (Prm.h1пр / (3 * KZ.b1р) * Sqr(1 - Pi * Sqr(KZ.b1р) / (8 * KZ.qс)) + 0.66 - KZ.bш2 / (2 * KZ.b1р)) * kд(cnt) + KZ.hш2 / KZ.bш2 + 1.12 * (KZ.hш2_ * Pow(10, 6)) / (6.5 * KZ.I2н);
+            else return (Prm.h1пр / (3 * KZ.b1р) * Sqr(1 - Pi * Sqr(KZ.b1р) / (8 * KZ.qс)) + 0.66 - KZ.bш2 / (2 * KZ.b1р)) * kд(cnt) + KZ.hш2 / KZ.bш2;
         }
         /// <summary>
         /// The cnt argument is ignored. kд inside λп2ξ reads the static cnt field.

@@ -69,9 +69,8 @@ namespace Raschet
             // Slots per pole per phase. A non-integer q is kept as a fraction and flows into Kр1
             // without rounding. For example, Z1 = 36, p = 2, m = 3 gives q = 3.
             q = Z1 / (2.0 * St1.p * St1.m);
-            // The phase count is written as the literal 3 here rather than St1.m. With m = 3 this
-            // equals Pi * D / Z1.
-            t1 = Pi * St1.D / (2.0 * St1.p * 3.0 * q);
+            // Equals Pi * D / Z1.
+            t1 = Pi * St1.D / (2.0 * St1.p * St1.m * q);
             // Rated phase current from output power, so P2 and U1н must use matching units. Zero
             // efficiency or power factor divides by zero.
             I1н = St1.P2 / (St1.m * St1.U1н * St1.cosfi * St1.КПД);
