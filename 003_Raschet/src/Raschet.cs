@@ -76,8 +76,7 @@ namespace Raschet
         {
             // The exponent is written as 1.0 / 3 so it stays fractional; integer 1 / 3 would be 0
             // and every result would be 1. A negative argument gives NaN from Math.Pow.
-            double Power = 1.0 / 3;
-            return Math.Pow(arg, Power);
+            return Math.Pow(arg, 1.0 / 3);
         }
         /// <summary>
         /// Синус

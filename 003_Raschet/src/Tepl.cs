@@ -442,8 +442,7 @@ namespace Raschet
             // Node 7 has no loss source of its own. It only passes heat on to the surroundings.
             C[7, 1] = 0;
 
-            Matrix.Matrix Θ = new Matrix.Matrix(7, 1);
-            Θ = B * C;
+            Matrix.Matrix Θ = B * C;
             return Θ[Row, 1];
         }
     }

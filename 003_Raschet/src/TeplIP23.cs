@@ -548,65 +548,63 @@ namespace Raschet
         }
 
         /// <summary>
-        /// Solves the nodal heat balance G·Θ = P, where G is the conductance matrix and P the
+        /// Solves the nodal heat balance A·Θ = P, where A is the conductance matrix and P the
         /// losses injected at each node. Indices are 1-based, and Row selects which node rise is
         /// returned.
         /// </summary>
         public static double _Θ(int Row)
         {
-            Matrix.Matrix m = new Matrix.Matrix(7, 7);
+            Matrix.Matrix A = new Matrix.Matrix(7, 7);
 
 
             // Every entry is cleared first, so entries not set below count as no thermal link
             // between nodes.
             for (int i = 1; i <= 7; i++)
                 for (int j = 1; j <= 7; j++)
-                    m[i, j] = 0;
+                    A[i, j] = 0;
 
             // Each diagonal entry is the sum of the conductances leaving that node, and each
             // off-diagonal entry is the negative link conductance. This keeps the matrix
             // symmetric.
-            m[1, 1] = λ12 + λ13 + λ17;
-            m[1, 2] = -λ12;
-            m[1, 3] = -λ13;
-            m[1, 5] = -λ17;
+            A[1, 1] = λ12 + λ13 + λ17;
+            A[1, 2] = -λ12;
+            A[1, 3] = -λ13;
+            A[1, 5] = -λ17;
 
-            m[2, 1] = -λ12;
-            m[2, 2] = λ12 + λ23 + λ24;
-            m[2, 3] = -λ23;
-            m[2, 4] = -λ24;
+            A[2, 1] = -λ12;
+            A[2, 2] = λ12 + λ23 + λ24;
+            A[2, 3] = -λ23;
+            A[2, 4] = -λ24;
 
             // The tooth node links only to nodes 1 and 2.
-            m[3, 1] = -λ13;
-            m[3, 2] = -λ23;
-            m[3, 3] = λ13 + λ23;
+            A[3, 1] = -λ13;
+            A[3, 2] = -λ23;
+            A[3, 3] = λ13 + λ23;
 
-            m[4, 2] = -λ24;
-            m[4, 4] = λ24 + λ46;
-            m[4, 5] = -λ46;
+            A[4, 2] = -λ24;
+            A[4, 4] = λ24 + λ46;
+            A[4, 5] = -λ46;
 
             // Node 5 links the back to the end winding through λ17 and λ46.
-            m[5, 1] = -λ17;
-            m[5, 4] = -λ46;
-            m[5, 5] = λ17 + λ46;
+            A[5, 1] = -λ17;
+            A[5, 4] = -λ46;
+            A[5, 5] = λ17 + λ46;
 
-            Matrix.Matrix m2 = m.Inverse;
+            Matrix.Matrix B = A.Inverse;
 
-            Matrix.Matrix m3 = new Matrix.Matrix(7, 1);
+            Matrix.Matrix C = new Matrix.Matrix(7, 1);
 
             // Node order for losses: 1 back iron, 2 slot copper, 3 teeth, 4 end copper.
-            m3[1, 1] = Pa1;
-            m3[2, 1] = Pм1п;
-            m3[3, 1] = Pz1;
-            m3[4, 1] = Pм1л;
+            C[1, 1] = Pa1;
+            C[2, 1] = Pм1п;
+            C[3, 1] = Pz1;
+            C[4, 1] = Pм1л;
             // Node 5 carries no loss of its own.
-            m3[5, 1] = 0;
+            C[5, 1] = 0;
 
-            Matrix.Matrix m4 = new Matrix.Matrix(7, 1);
+            Matrix.Matrix Θ = B * C;
 
-            m4 = m2 * m3;
-
-            return m4[Row, 1];
+            return Θ[Row, 1];
         }
 
         /// <summary>
