@@ -20,12 +20,12 @@ namespace Raschet
             // supplies the current, resistances and reactances.
             if (Ротор == Роторы.Короткозамкнутый)
             {
-                r12 = Ptr.Pст_осн / (3 * Sqr(Mgn.Iμ));
+                r12 = Ptr.Pст_осн / (St1.m * Sqr(Mgn.Iμ));
                 x12 = St1.U1н / Mgn.Iμ - Prm.x1;
                 c1 = 1 + Prm.x1 / x12;
                 // The arctangent comes out in radians, and 180/Pi converts it to degrees.
                 γ = Atan((Prm.r1 * x12 - r12 * Prm.x1) / (r12 * (Prm.r1 + r12) + x12 * (Prm.x1 + x12))) * (180 / Pi);
-                Iоа = (Ptr.Pст_осн + 3 * Prm.r1 * Sqr(Mgn.Iμ)) / (3 * St1.U1н);
+                Iоа = (Ptr.Pст_осн + St1.m * Prm.r1 * Sqr(Mgn.Iμ)) / (St1.m * St1.U1н);
                 Iор = Mgn.Iμ;
                 a_ = Sqr(c1);
                 // Because b_ is set to zero, b_r2_s always returns 0 and X stays equal to b at
@@ -37,11 +37,11 @@ namespace Raschet
             }
             else
             {
-                r12 = Ptr.Pст_осн / (3 * Sqr(MgnFzn.Iμ));
+                r12 = Ptr.Pст_осн / (St1.m * Sqr(MgnFzn.Iμ));
                 x12 = St1.U1н / MgnFzn.Iμ - PrmFzn.x1;
                 c1 = 1 + PrmFzn.x1 / x12;
                 γ = Atan((PrmFzn.r1 * x12 - r12 * PrmFzn.x1) / (r12 * (PrmFzn.r1 + r12) + x12 * (PrmFzn.x1 + x12))) * (180 / Pi);
-                Iоа = (Ptr.Pст_осн + 3 * PrmFzn.r1 * Sqr(MgnFzn.Iμ)) / (3 * St1.U1н);
+                Iоа = (Ptr.Pст_осн + St1.m * PrmFzn.r1 * Sqr(MgnFzn.Iμ)) / (St1.m * St1.U1н);
                 Iор = MgnFzn.Iμ;
                 a_ = Sqr(c1);
                 b_ = 0;
@@ -215,7 +215,7 @@ namespace Raschet
         {
             // The factor 10^-3 converts watts to kilowatts. All losses below use the same scale,
             // so ΣP, P2 and КПД are consistent in kW.
-            return 3 * St1.U1н * I1а(cnt) * Pow(10, -3);
+            return St1.m * St1.U1н * I1а(cnt) * Pow(10, -3);
         }
         public static double P1_ое(int cnt)
         {
@@ -226,14 +226,14 @@ namespace Raschet
         public static double Pэ1(int cnt)
         {
             if (Ротор == Роторы.Короткозамкнутый)
-                return 3 * Sqr(I1(cnt)) * Prm.r1 * Pow(10, -3);
-            else return 3 * Sqr(I1(cnt)) * PrmFzn.r1 * Pow(10, -3);
+                return St1.m * Sqr(I1(cnt)) * Prm.r1 * Pow(10, -3);
+            else return St1.m * Sqr(I1(cnt)) * PrmFzn.r1 * Pow(10, -3);
         }
         public static double Pэ2(int cnt)
         {
             if (Ротор == Роторы.Короткозамкнутый)
-                return 3 * Sqr(I2_(cnt)) * Prm.r2_ * Pow(10, -3);
-            else return 3 * Sqr(I2_(cnt)) * PrmFzn.r2_ * Pow(10, -3);
+                return St1.m * Sqr(I2_(cnt)) * Prm.r2_ * Pow(10, -3);
+            else return St1.m * Sqr(I2_(cnt)) * PrmFzn.r2_ * Pow(10, -3);
         }
         /// <summary>
         /// This always uses PrmFzn.v12. It is added to the losses only for a wound rotor.
@@ -344,7 +344,7 @@ namespace Raschet
         }
         public static double P1()
         {
-            return 3 * St1.U1н * I1а(snPositionInArray) * Pow(10, -3);
+            return St1.m * St1.U1н * I1а(snPositionInArray) * Pow(10, -3);
         }
         public static double P1_ое()
         {
@@ -353,14 +353,14 @@ namespace Raschet
         public static double Pэ1()
         {
             if (Ротор == Роторы.Короткозамкнутый)
-                return 3 * Sqr(I1(snPositionInArray)) * Prm.r1 * Pow(10, -3);
-            else return 3 * Sqr(I1(snPositionInArray)) * PrmFzn.r1 * Pow(10, -3);
+                return St1.m * Sqr(I1(snPositionInArray)) * Prm.r1 * Pow(10, -3);
+            else return St1.m * Sqr(I1(snPositionInArray)) * PrmFzn.r1 * Pow(10, -3);
         }
         public static double Pэ2()
         {
             if (Ротор == Роторы.Короткозамкнутый)
-                return 3 * Sqr(I2_(snPositionInArray)) * Prm.r2_ * Pow(10, -3);
-            else return 3 * Sqr(I2_(snPositionInArray)) * PrmFzn.r2_ * Pow(10, -3);
+                return St1.m * Sqr(I2_(snPositionInArray)) * Prm.r2_ * Pow(10, -3);
+            else return St1.m * Sqr(I2_(snPositionInArray)) * PrmFzn.r2_ * Pow(10, -3);
         }
         public static double Pэщ()
         {

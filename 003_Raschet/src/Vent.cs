@@ -50,13 +50,13 @@ namespace Raschet
             kρ = _kρ();
             // Slot part of the copper loss, scaled by the ratio of slot length to half-turn. kρ
             // converts resistance to the working temperature.
-            Pэп1_ = kρ * 3 * Sqr(I1н_sн) * Prm.r1 * 2 * St1.lδ / Prm.lср1;
+            Pэп1_ = kρ * St1.m * Sqr(I1н_sн) * Prm.r1 * 2 * St1.lδ / Prm.lср1;
             // K is the share of the slot loss and core loss that goes directly to the frame.
             ΔΘпов1 = K * (Pэп1_ + Ptr.Pст_осн) / (Pi * St1.D * St1.lδ * α1);
             λэкв = 0.16;
             Пп1 = 2 * St3.hп1 + St3.b1с + St3.b2с;
             ΔΘиз_п1 = Pэп1_ / (St2.Z1 * Пп1 * St1.lδ) * (St3.bиз / λэкв + (St3.b1с + St3.b2с) / (16 * λэкв_));
-            Pэл1_ = kρ * 3 * Sqr(I1н_sн) * Prm.r1 * 2 * Prm.lл1 / Prm.lср1;
+            Pэл1_ = kρ * St1.m * Sqr(I1н_sн) * Prm.r1 * 2 * Prm.lл1 / Prm.lср1;
             Пл1 = Пп1;
             ΔΘиз_л1 = Pэл1_ / (2 * St2.Z1 * Пл1 * Prm.lл1) * (St3.hп1 / (12 * λэкв_));
             ΔΘпов_л1 = K * Pэл1_ / (2 * Pi * St1.D * Prm.lвыл * α1);
