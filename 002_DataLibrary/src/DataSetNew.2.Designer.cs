@@ -796,13 +796,13 @@ namespace DataLibrary {
             
             private global::System.Data.DataColumn columnbщ;
             
-            private PtrRowChangeEventHandler aw;
+            private PtrRowChangeEventHandler PtrRowChangingEvent;
             
-            private PtrRowChangeEventHandler ax;
+            private PtrRowChangeEventHandler PtrRowChangedEvent;
             
-            private PtrRowChangeEventHandler ay;
+            private PtrRowChangeEventHandler PtrRowDeletingEvent;
             
-            private PtrRowChangeEventHandler az;
+            private PtrRowChangeEventHandler PtrRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PtrDataTable() {
@@ -928,12 +928,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aw += value;
+                    this.PtrRowChangingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aw -= value;
+                    this.PtrRowChangingEvent -= value;
                 }
             }
             
@@ -941,12 +941,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ax += value;
+                    this.PtrRowChangedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ax -= value;
+                    this.PtrRowChangedEvent -= value;
                 }
             }
             
@@ -954,12 +954,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ay += value;
+                    this.PtrRowDeletingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ay -= value;
+                    this.PtrRowDeletingEvent -= value;
                 }
             }
             
@@ -967,12 +967,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.az += value;
+                    this.PtrRowDeletedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.az -= value;
+                    this.PtrRowDeletedEvent -= value;
                 }
             }
             
@@ -1099,32 +1099,32 @@ namespace DataLibrary {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.aw != null)) {
-                    this.aw(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                if ((this.PtrRowChangingEvent != null)) {
+                    this.PtrRowChangingEvent(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ax != null)) {
-                    this.ax(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                if ((this.PtrRowChangedEvent != null)) {
+                    this.PtrRowChangedEvent(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ay != null)) {
-                    this.ay(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                if ((this.PtrRowDeletingEvent != null)) {
+                    this.PtrRowDeletingEvent(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.az != null)) {
-                    this.az(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
+                if ((this.PtrRowDeletedEvent != null)) {
+                    this.PtrRowDeletedEvent(this, new PtrRowChangeEvent(((PtrRow)(e.Row)), e.Action));
                 }
             }
         }

@@ -15,13 +15,13 @@ namespace DataLibrary {
             
             private global::System.Data.DataColumn columnρcΘ;
 
-            private PuskXRowChangeEventHandler ch;
+            private PuskXRowChangeEventHandler PuskXRowChangingEvent;
 
-            private PuskXRowChangeEventHandler ci;
+            private PuskXRowChangeEventHandler PuskXRowChangedEvent;
 
-            private PuskXRowChangeEventHandler cj;
+            private PuskXRowChangeEventHandler PuskXRowDeletingEvent;
 
-            private PuskXRowChangeEventHandler ck;
+            private PuskXRowChangeEventHandler PuskXRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PuskXDataTable() {
@@ -42,12 +42,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ch += value;
+                    this.PuskXRowChangingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ch -= value;
+                    this.PuskXRowChangingEvent -= value;
                 }
             }
             
@@ -55,12 +55,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ci += value;
+                    this.PuskXRowChangedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ci -= value;
+                    this.PuskXRowChangedEvent -= value;
                 }
             }
             
@@ -68,12 +68,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cj += value;
+                    this.PuskXRowDeletingEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cj -= value;
+                    this.PuskXRowDeletingEvent -= value;
                 }
             }
             
@@ -81,12 +81,12 @@ namespace DataLibrary {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ck += value;
+                    this.PuskXRowDeletedEvent += value;
                 }
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ck -= value;
+                    this.PuskXRowDeletedEvent -= value;
                 }
             }
             
@@ -140,32 +140,32 @@ namespace DataLibrary {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ci != null)) {
-                    this.ci(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
+                if ((this.PuskXRowChangedEvent != null)) {
+                    this.PuskXRowChangedEvent(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ch != null)) {
-                    this.ch(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
+                if ((this.PuskXRowChangingEvent != null)) {
+                    this.PuskXRowChangingEvent(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ck != null)) {
-                    this.ck(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
+                if ((this.PuskXRowDeletedEvent != null)) {
+                    this.PuskXRowDeletedEvent(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cj != null)) {
-                    this.cj(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
+                if ((this.PuskXRowDeletingEvent != null)) {
+                    this.PuskXRowDeletingEvent(this, new PuskXRowChangeEvent(((PuskXRow)(e.Row)), e.Action));
                 }
             }
             
