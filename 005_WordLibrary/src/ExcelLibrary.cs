@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using ReflectionLibrary;
 using Raschet;
-using OperatingCharacteristics = Raschet.RabX2;
 
 
 
@@ -264,7 +263,7 @@ namespace WordLibrary
             // Points start at index 1 and continue while the slip value s(cnt) does not exceed sn.
             // The number of cells equals the number of such points, and every loop below uses the
             // same condition so the columns stay aligned.
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
                 s3 = s3 + m.Groups[1].ToString() + " " + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
@@ -275,10 +274,10 @@ namespace WordLibrary
             r = new Regex(@"(<td[^>]*>)s(</td>)");
             m = r.Match(s2);
 
-            // OperatingCharacteristics.cnt is static and is rewritten by each loop. Each loop
+            // RabX2.cnt is static and is rewritten by each loop. Each loop
             // restarts it at 1 before the values are read.
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.s(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.s(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -286,8 +285,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)a_r2_s(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.a_r2_s(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.a_r2_s(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -296,8 +295,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)b_r2_s(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.b_r2_s(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.b_r2_s(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -306,8 +305,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)R(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.R(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.R(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -315,8 +314,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)X(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.X(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.X(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -324,8 +323,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)Z(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.Z(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.Z(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -333,8 +332,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)I2__(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.I2__(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.I2__(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -342,8 +341,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)cosfi2_(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.cosfi2_(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.cosfi2_(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -351,8 +350,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)sinfi2_(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.sinfi2_(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.sinfi2_(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -360,8 +359,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)I1a(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.I1а(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.I1а(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -369,8 +368,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)I1r(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.I1р(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.I1р(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -380,8 +379,8 @@ namespace WordLibrary
             // are not consumed by it.
             r = new Regex(@"(<td[^>]*>)I1(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.I1(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.I1(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -392,8 +391,8 @@ namespace WordLibrary
             r = new Regex(@"(<td[^>]*>)I2_(</td>)");
             m = r.Match(s2);
 
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.I2_(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.I2_(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -402,8 +401,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)P1(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.P1(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.P1(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -412,8 +411,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)Pe1(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.Pэ1(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.Pэ1(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -422,8 +421,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)Pe2(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.Pэ2(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.Pэ2(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -432,8 +431,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)Pdob(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.Pдоб(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.Pдоб(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -441,8 +440,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)EP(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.ΣP(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.ΣP(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -450,8 +449,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)P2(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.P2(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.P2(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -459,8 +458,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)P1_oe(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.P1_ое(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.P1_ое(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -468,8 +467,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)I1_oe(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.I1_ое(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.I1_ое(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -477,8 +476,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)kpd(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.КПД(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.КПД(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
@@ -487,8 +486,8 @@ namespace WordLibrary
 
             r = new Regex(@"(<td[^>]*>)cosfi(</td>)");
             m = r.Match(s2);
-            for (OperatingCharacteristics.cnt = 1; OperatingCharacteristics.s(OperatingCharacteristics.cnt) <= OperatingCharacteristics.sn; OperatingCharacteristics.cnt++)
-                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(OperatingCharacteristics.cosfi(OperatingCharacteristics.cnt)) + m.Groups[2].ToString();
+            for (RabX2.cnt = 1; RabX2.s(RabX2.cnt) <= RabX2.sn; RabX2.cnt++)
+                s3 = s3 + m.Groups[1].ToString() + ExcelLibrary.NumberFormatter(RabX2.cosfi(RabX2.cnt)) + m.Groups[2].ToString();
 
             s2 = r.Replace(s2, s3, 1);
 
