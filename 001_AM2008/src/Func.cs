@@ -133,7 +133,6 @@ namespace AM2008
         public static bool CheckInput(Panel panel)
         {
             TextBox[] tb_arr = new TextBox[0];
-            Regex exp_n = new Regex(@"[^0-9,]");
             // Accepts an optional minus, digits and an optional comma fraction; "-12,5" passes,
             // while "12.5" fails because the match "12" is not the whole text.
             Regex exp = new Regex(@"(?:-)?\d+(?:,\d+)?");         
@@ -175,7 +174,6 @@ namespace AM2008
         public static bool CheckInput(Form form)
         {
             TextBox[] tb_arr = new TextBox[0];
-            Regex exp_n = new Regex(@"[^0-9,]");
             Regex exp = new Regex(@"(?:-)?\d+(?:,\d+)?");
 
             foreach (Control control in form.Controls)
