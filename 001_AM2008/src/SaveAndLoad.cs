@@ -17,14 +17,13 @@ namespace AM2008
 
             foreach (DataTable table in DataClass.dataSet.Tables)
             {
-                int table_index = DataClass.dataSet.Tables.IndexOf(table);
                 foreach(DataColumn column in table.Columns)
                 {
                     // A table, row or column missing from the file throws here and is skipped,
                     // leaving the current value in place.
                     try
                     {
-                        DataClass.dataSet.Tables[table_index].Rows[0][column] =  dataset.Tables[table.TableName].Rows[0][column.ColumnName];
+                        table.Rows[0][column] =  dataset.Tables[table.TableName].Rows[0][column.ColumnName];
                     }
                     catch(Exception){}
                 }
@@ -56,8 +55,6 @@ namespace AM2008
 
             foreach (Control control in form.Controls)
             {
-                int index = form.Controls.IndexOf(control);
-
                 if(control.GetType().ToString() == "System.Windows.Forms.TextBox") {
                     // A text box is filled only when a column has its exact Name and the value is
                     // not null.
@@ -72,14 +69,14 @@ namespace AM2008
                             // from Dictionary.Add.
                             foreach(String param in control.Tag.ToString().Split(';')){
 
-                                String[] nnp = param.Split('=');
-                                if(nnp.Length == 2)
-                                    parameters.Add(nnp[0], nnp[1]);
+                                String[] keyValue = param.Split('=');
+                                if(keyValue.Length == 2)
+                                    parameters.Add(keyValue[0], keyValue[1]);
                             }
 
                             // A "pow" key scales the stored value by 10^pow for display: 0.005
                             // with pow=3 shows as 5.
-                            form.Controls[index].Text = Convert.ToString(Convert.ToDouble(table.Rows[0][control.Name]) * (parameters.ContainsKey("pow") ? Raschet.Raschet.Pow(10, Convert.ToDouble(parameters["pow"])) : 1));
+                            control.Text = Convert.ToString(Convert.ToDouble(table.Rows[0][control.Name]) * (parameters.ContainsKey("pow") ? Raschet.Raschet.Pow(10, Convert.ToDouble(parameters["pow"])) : 1));
                         }
                     }
                 }
@@ -88,8 +85,6 @@ namespace AM2008
                 if (control.GetType().ToString() == "System.Windows.Forms.Panel")
                 {
                     foreach(Control lower in control.Controls) {
-                        int low_index = control.Controls.IndexOf(lower);
-
                         if(lower.GetType().ToString() == "System.Windows.Forms.TextBox") {
                             if (table.Columns.Contains(lower.Name))
                             {
@@ -100,12 +95,12 @@ namespace AM2008
                                     foreach (String param in lower.Tag.ToString().Split(';'))
                                     {
 
-                                        String[] nnp = param.Split('=');
-                                        if (nnp.Length == 2)
-                                            parameters.Add(nnp[0], nnp[1]);
+                                        String[] keyValue = param.Split('=');
+                                        if (keyValue.Length == 2)
+                                            parameters.Add(keyValue[0], keyValue[1]);
                                     }
 
-                                    form.Controls[index].Controls[low_index].Text = Convert.ToString(Convert.ToDouble(table.Rows[0][lower.Name]) * (parameters.ContainsKey("pow") ? Raschet.Raschet.Pow(10, Convert.ToDouble(parameters["pow"])) : 1));
+                                    lower.Text = Convert.ToString(Convert.ToDouble(table.Rows[0][lower.Name]) * (parameters.ContainsKey("pow") ? Raschet.Raschet.Pow(10, Convert.ToDouble(parameters["pow"])) : 1));
                                 }
                             }
                         }
@@ -127,7 +122,7 @@ namespace AM2008
         {
             foreach (DataTable table in DataClass.dataSet.Tables){
                 table.Rows[0].Delete();
-                DataRow row = table.Rows.Add();
+                table.Rows.Add();
             }
 
 
